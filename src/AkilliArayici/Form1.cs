@@ -1,0 +1,220 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using System.Diagnostics;
+using System.Xml.Linq;
+using System.IO;
+using System.Linq;
+
+namespace AkilliArayici
+{
+    public partial class Form1 : Form
+    {
+        XDocument filxml;
+        XDocument dirxml;
+        DataTable tablo;
+        DataColumn sutun;
+        DataRow satir;
+        string aranacak = null;
+        string islemYap = null;
+        LinkLabel[] grup = new LinkLabel[6];
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void duzenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            FileInfo XmlListesiF = new FileInfo(Application.StartupPath + "\\FileListe.xml");
+            FileInfo XmlListesiD = new FileInfo(Application.StartupPath + "\\DirectoryListe.xml");
+            if (!XmlListesiF.Exists || !XmlListesiD.Exists)
+            {
+                Arayici StartProcess = new Arayici(Directory.GetLogicalDrives());
+            }
+            filxml = XDocument.Load(Application.StartupPath + "\\FileListe.xml");
+            dirxml = XDocument.Load(Application.StartupPath + "\\DirectoryListe.xml");
+            tablo = new DataTable();
+            sutun = new DataColumn("Adı");
+            sutun.DataType = System.Type.GetType("System.String");
+            tablo.Columns.Add(sutun);
+            sutun = new DataColumn("Path");
+            sutun.DataType = System.Type.GetType("System.String");
+            tablo.Columns.Add(sutun);
+            var allFiles = from veri in filxml.Descendants("File")
+                           select veri;
+            var allDirs = from veri in dirxml.Descendants("Klasor")
+                          select veri;
+            int i = 0;
+            foreach (var duru in allFiles)
+            {
+                var temp = duru;
+                satir = tablo.NewRow();
+                satir["Adı"] = temp.Element("Adi").Value.ToString();
+                satir["Path"] = temp.Element("Path").Value.ToString();
+                dataGridView1.Rows.Add(satir["Adı"], satir["Path"]);
+                i++;
+                if (i > 1000)
+                {
+                    break;
+                }
+            }
+            i = 0;
+            foreach (var duru in allDirs)
+            {
+                var temp = duru;
+                satir = tablo.NewRow();
+                satir["Adı"] = temp.Element("Adi").Value.ToString();
+                satir["Path"] = temp.Element("Path").Value.ToString();
+                dataGridView1.Rows.Add(satir["Adı"], satir["Path"]);
+                i++;
+                if (i > 1000)
+                {
+                    break;
+                }
+            }
+            dataGridView1.Sort(dataGridView1.Columns["Path"], ListSortDirection.Ascending);
+        }
+
+        private void Arabutton_Click(object sender, EventArgs e)
+        {
+            IEnumerable<XElement> query;
+            XElement temp;
+            aranacak = AratextBox.Text;
+            panel2.Visible = false;
+            if (aranacak != null)
+            {
+                dataGridView1.Rows.Clear();
+                query = from veri in filxml.Descendants("File")
+                        where veri.Element("Adi").Value.ToLower() == aranacak.ToLower()
+                        select veri;
+                foreach (XElement fil in query)
+                {
+                    temp = fil;
+                    satir = tablo.NewRow();
+                    satir["Adı"] = temp.Element("Adi").Value.ToString();
+                    satir["Path"] = temp.Element("Path").Value.ToString();
+                    dataGridView1.Rows.Add(satir["Adı"], satir["Path"]);
+                }
+                IEnumerable<XElement> query2 = from veri in dirxml.Descendants("Klasor")
+                                               where veri.Element("Adi").Value.ToLower() == aranacak.ToLower()
+                                               select veri;
+                foreach (XElement di in query2)
+                {
+                    temp = di;
+                    satir = tablo.NewRow();
+                    satir["Adı"] = temp.Element("Adi").Value.ToString();
+                    satir["Path"] = temp.Element("Path").Value.ToString();
+                    dataGridView1.Rows.Add(satir["Adı"], satir["Path"]);
+                }
+                if (dataGridView1.Rows.Count == 0)
+                {
+                    IEnumerable<XElement> query3 = from veri in dirxml.Descendants("Klasor")
+                                                   where LevMesafe(veri.Element("Adi").Value.ToString(), aranacak) < aranacak.Length / 2
+                                                   select veri;
+                    int minmesafe = aranacak.Length;
+                    string anlaminaGelen =null;
+                    foreach (XElement di in query3)
+                    {
+                        temp = di;
+                        if(minmesafe > LevMesafe(temp.Element("Adi").Value.ToString(), aranacak))
+                        {
+                            minmesafe = LevMesafe(temp.Element("Adi").Value.ToString(), aranacak);
+                            anlaminaGelen = temp.Element("Adi").Value.ToString();
+                        }
+                    }
+                    IEnumerable<XElement> query4 = from veri in filxml.Descendants("File")
+                                                   where LevMesafe(veri.Element("Adi").Value.ToString(), aranacak) < aranacak.Length / 2
+                                                   select veri;
+                    foreach (XElement fil in query4)
+                    {
+                        temp = fil;
+                        if (minmesafe > LevMesafe(temp.Element("Adi").Value.ToString(), aranacak))
+                        {
+                            minmesafe = LevMesafe(temp.Element("Adi").Value.ToString(), aranacak);
+                            anlaminaGelen = temp.Element("Adi").Value.ToString();
+                        }
+                    }
+                    if(anlaminaGelen != null)
+                    {
+                        panel2.Visible = true;
+                        linkLabel1.Text=anlaminaGelen;
+                        linkLabel1.Visible = true;
+                    }
+                }
+            }
+        }
+
+        private void dataGridView1_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            string pth = dataGridView1.CurrentRow.Cells["Path"].Value.ToString();
+            Process.Start(pth);
+        }
+
+        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            aranacak = linkLabel1.Text;
+            panel2.Visible = false;
+            IEnumerable<XElement> query = filxml.Descendants("File").Where(veri => veri.Element("Adi").Value.ToLower() == aranacak.ToLower());
+            foreach (XElement fil in query)
+            {
+                XElement temp = fil;
+                satir = tablo.NewRow();
+                satir["Adı"] = temp.Element("Adi").Value.ToString();
+                satir["Path"] = temp.Element("Path").Value.ToString();
+                dataGridView1.Rows.Add(satir["Adı"], satir["Path"]);
+            }
+            IEnumerable<XElement> query2 = dirxml.Descendants("Klasor").Where(veri => veri.Element("Adi").Value.ToLower() == aranacak.ToLower());
+            foreach (XElement di in query2)
+            {
+                XElement temp = di;
+                satir = tablo.NewRow();
+                satir["Adı"] = temp.Element("Adi").Value.ToString();
+                satir["Path"] = temp.Element("Path").Value.ToString();
+                dataGridView1.Rows.Add(satir["Adı"], satir["Path"]);
+            }
+        }
+
+        private int LevMesafe(string kaynak, string amac)
+        {
+            int kaynakU = kaynak.Length;
+            int amacU = amac.Length;
+            var tablo = new int[kaynakU + 1, amacU + 1];
+            if (kaynakU == 0)
+            {
+                return amacU;
+            }
+            if (amacU == 0)
+            {
+                return kaynakU;
+            }
+            for (int i = 0; i <= kaynakU; tablo[i, 0] = i++) { }
+            for (int j = 0; j <= amacU; tablo[0, j] = j++) { }
+            for (int i = 1; i <= kaynakU; i++)
+            {
+                for (int j = 1; j <= amacU; j++)
+                {
+                    int maliyet = 0;
+                    if (amac[j - 1] == kaynak[i - 1])
+                    {
+                        maliyet = 0;
+                    }
+                    else
+                    {
+                        maliyet = 1;
+                    }
+                    tablo[i, j] = Math.Min(Math.Min(tablo[i - 1, j] + 1, tablo[i, j - 1] + 1), (tablo[i - 1, j - 1] + maliyet));
+                }
+            }
+            return tablo[kaynakU, amacU];
+        }
+    }
+}
