@@ -18,12 +18,12 @@ namespace AkilliArayici
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            FileInfo file = new FileInfo(Application.StartupPath + "\\konfig.xml");
+            FileInfo file = new FileInfo(Path.Combine(Application.StartupPath, "konfig.xml"));
             Suruculer = Directory.GetLogicalDrives();
             int i;
             if (file.Exists == false)
             {
-                konfig = new XmlTextWriter(Application.StartupPath + "\\konfig.xml", System.Text.Encoding.UTF8);
+                konfig = new XmlTextWriter(Path.Combine(Application.StartupPath, "konfig.xml"), System.Text.Encoding.UTF8);
                 konfig.WriteStartDocument();
                 konfig.WriteStartElement("Konfigurasyon");
                 konfig.WriteElementString("CaseSensitive", "hayir");
@@ -54,7 +54,7 @@ namespace AkilliArayici
             else if (file.Exists == true)
             {
                 XmlDocument doc = new XmlDocument();
-                doc.Load(Application.StartupPath + "\\konfig.xml");
+                doc.Load(Path.Combine(Application.StartupPath, "konfig.xml"));
                 XmlNodeList nodes = doc.SelectNodes("/Konfigurasyon/TumSuruculer");
                 i = 0;
                 foreach (XmlNode node in nodes.Item(0))
@@ -70,8 +70,8 @@ namespace AkilliArayici
                 XmlNode Node = doc.SelectSingleNode("/Konfigurasyon/CaseSensitive");
                 CasSen = Node.InnerText;
             }
-            FileInfo fileOne = new FileInfo(Application.StartupPath + "\\FileListe.xml");
-            FileInfo fileTwo = new FileInfo(Application.StartupPath + "\\DirectoryListe.xml");
+            FileInfo fileOne = new FileInfo(Path.Combine(Application.StartupPath, "FileListe.xml"));
+            FileInfo fileTwo = new FileInfo(Path.Combine(Application.StartupPath, "DirectoryListe.xml"));
             if (fileOne.Exists == false || fileTwo.Exists == false)
             {
                 Arayici arayici = new Arayici(AranacakSuruculer);

@@ -121,7 +121,7 @@ namespace AkilliArayici
             {
                 if(xmlilkFile==0)
                 {
-                    FileWriter = new XmlTextWriter(Application.StartupPath + "\\FileListe.xml", null);
+                    FileWriter = new XmlTextWriter(Path.Combine(Application.StartupPath, "FileListe.xml"), null);
                     FileWriter.WriteStartDocument();
                     FileWriter.WriteStartElement("FileListesi");
                     xmlilkFile++;
@@ -153,7 +153,7 @@ namespace AkilliArayici
             {
                 if(xmlilkDir==0)
                 {
-                    KlasorWriter = new XmlTextWriter(Application.StartupPath + "\\DirectoryListe.xml", null);
+                    KlasorWriter = new XmlTextWriter(Path.Combine(Application.StartupPath, "DirectoryListe.xml"), null);
                     KlasorWriter.WriteStartDocument();
                     KlasorWriter.WriteStartElement("KlasorListesi");
                     xmlilkDir++;

@@ -34,14 +34,14 @@ namespace AkilliArayici
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            FileInfo XmlListesiF = new FileInfo(Application.StartupPath + "\\FileListe.xml");
-            FileInfo XmlListesiD = new FileInfo(Application.StartupPath + "\\DirectoryListe.xml");
+            FileInfo XmlListesiF = new FileInfo(System.IO.Path.Combine(Application.StartupPath, "FileListe.xml"));
+            FileInfo XmlListesiD = new FileInfo(System.IO.Path.Combine(Application.StartupPath, "DirectoryListe.xml"));
             if (!XmlListesiF.Exists || !XmlListesiD.Exists)
             {
                 Arayici StartProcess = new Arayici(Directory.GetLogicalDrives());
             }
-            filxml = XDocument.Load(Application.StartupPath + "\\FileListe.xml");
-            dirxml = XDocument.Load(Application.StartupPath + "\\DirectoryListe.xml");
+            filxml = XDocument.Load(System.IO.Path.Combine(Application.StartupPath, "FileListe.xml"));
+            dirxml = XDocument.Load(System.IO.Path.Combine(Application.StartupPath, "DirectoryListe.xml"));
             tablo = new DataTable();
             sutun = new DataColumn("Adı");
             sutun.DataType = System.Type.GetType("System.String");
