@@ -9,7 +9,7 @@ namespace AkilliArayici
     static class Program
     {
         private static XmlTextWriter konfig;
-        private static string CasSen = "hayir";
+        internal static string CasSen = "hayir";
         private static string[] AranacakSuruculer = new string[1];
         private static string[] Suruculer;
 

@@ -94,7 +94,7 @@ namespace AkilliArayici
             {
                 dataGridView1.Rows.Clear();
                 query = from veri in filxml.Descendants("File")
-                        where veri.Element("Adi").Value.ToLower() == aranacak.ToLower()
+                        where Program.CasSen == "evet" ? veri.Element("Adi").Value == aranacak : veri.Element("Adi").Value.ToLower() == aranacak.ToLower()
                         select veri;
                 foreach (XElement fil in query)
                 {
@@ -105,7 +105,7 @@ namespace AkilliArayici
                     dataGridView1.Rows.Add(satir["Adı"], satir["Path"]);
                 }
                 IEnumerable<XElement> query2 = from veri in dirxml.Descendants("Klasor")
-                                               where veri.Element("Adi").Value.ToLower() == aranacak.ToLower()
+                                               where Program.CasSen == "evet" ? veri.Element("Adi").Value == aranacak : veri.Element("Adi").Value.ToLower() == aranacak.ToLower()
                                                select veri;
                 foreach (XElement di in query2)
                 {
@@ -163,7 +163,7 @@ namespace AkilliArayici
         {
             aranacak = linkLabel1.Text;
             panel2.Visible = false;
-            IEnumerable<XElement> query = filxml.Descendants("File").Where(veri => veri.Element("Adi").Value.ToLower() == aranacak.ToLower());
+            IEnumerable<XElement> query = filxml.Descendants("File").Where(veri => Program.CasSen == "evet" ? veri.Element("Adi").Value == aranacak : veri.Element("Adi").Value.ToLower() == aranacak.ToLower());
             foreach (XElement fil in query)
             {
                 XElement temp = fil;
@@ -172,7 +172,7 @@ namespace AkilliArayici
                 satir["Path"] = temp.Element("Path").Value.ToString();
                 dataGridView1.Rows.Add(satir["Adı"], satir["Path"]);
             }
-            IEnumerable<XElement> query2 = dirxml.Descendants("Klasor").Where(veri => veri.Element("Adi").Value.ToLower() == aranacak.ToLower());
+            IEnumerable<XElement> query2 = dirxml.Descendants("Klasor").Where(veri => Program.CasSen == "evet" ? veri.Element("Adi").Value == aranacak : veri.Element("Adi").Value.ToLower() == aranacak.ToLower());
             foreach (XElement di in query2)
             {
                 XElement temp = di;
