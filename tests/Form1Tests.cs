@@ -87,6 +87,15 @@ namespace AkilliArayici.Tests
         }
 
         [Fact]
+        public void KapatPencereyiKapatir()
+        {
+            IndexleVeGoster();
+            var kapat = (ToolStripMenuItem)typeof(Form1).GetField("kapattoolStripMenuItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            kapat.PerformClick();
+            Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
         public void CiftTiklamaSatirinYolunuAcar()
         {
             Agac("ac.sh");

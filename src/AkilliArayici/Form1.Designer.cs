@@ -140,6 +140,7 @@ namespace AkilliArayici
             this.kapattoolStripMenuItem.Name = "kapattoolStripMenuItem";
             this.kapattoolStripMenuItem.Size = new System.Drawing.Size(104, 22);
             this.kapattoolStripMenuItem.Text = "Kapat";
+            this.kapattoolStripMenuItem.Click += new System.EventHandler(this.kapattoolStripMenuItem_Click);
             // 
             // duzenToolStripMenuItem
             // 

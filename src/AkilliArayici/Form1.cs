@@ -32,6 +32,11 @@ namespace AkilliArayici
 
         }
 
+        private void kapattoolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
         private void Form1_Load(object sender, EventArgs e)
         {
             FileInfo XmlListesiF = new FileInfo(System.IO.Path.Combine(Application.StartupPath, "FileListe.xml"));
