@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using AkilliArayici;
 using Xunit;
 
 // The program keeps its lists beside Application.StartupPath: tests that write them run one at a time.

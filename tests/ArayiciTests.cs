@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using Xunit;
@@ -10,14 +9,14 @@ namespace AkilliArayici.Tests
         [Fact]
         public void IndexlerHerDosyaVeKlasoru()
         {
-            Agac("Kok.txt", "belgeler/Ab.md", "belgeler/ic/");
+            Agac("ust.txt", "belgeler/Ab.md", "belgeler/ic/");
             new Arayici(new[] { Kok });
 
             var dosyalar = XDocument.Load(Liste("FileListe.xml")).Descendants("File").ToList();
-            Assert.Equal(new[] { "Kok.txt", "Ab.md" }, dosyalar.Select(d => d.Element("Adi").Value).OrderByDescending(a => a));
+            Assert.Equal(new[] { "ust.txt", "Ab.md" }, dosyalar.Select(d => d.Element("Adi").Value));
             XElement ab = dosyalar.Single(d => d.Element("Adi").Value == "Ab.md");
             Assert.Equal(Yol("belgeler/Ab.md"), ab.Element("Path").Value);
-            Assert.Equal(("ab.md").Sum(c => (int)c).ToString(), ab.Element("Asci").Value);
+            Assert.Equal("ab.md".Sum(c => (int)c).ToString(), ab.Element("Asci").Value);
             Assert.Equal(".md", ab.Element("Uzanti").Value);
 
             var klasorler = XDocument.Load(Liste("DirectoryListe.xml")).Descendants("Klasor");
