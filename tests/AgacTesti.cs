@@ -35,14 +35,13 @@ namespace AkilliArayici.Tests
             return Path.Combine(Application.StartupPath, ad);
         }
 
-        protected Form1 IndexleVeGoster()
+        protected void IndexleVeGoster()
         {
             new Arayici(new[] { Kok });
             // Without both lists Form1_Load indexes every drive, on Linux the whole file system.
             Assert.True(File.Exists(Liste("FileListe.xml")) && File.Exists(Liste("DirectoryListe.xml")));
             form = new Form1();
             form.Show();
-            return form;
         }
 
         protected T Bul<T>(string ad) where T : Control
