@@ -61,7 +61,7 @@ namespace AkilliArayici
                 {
                     if (node.InnerText == "evet")
                     {
-                        int topindeks = AranacakSuruculer.Length;
+                        int topindeks = i;
                         Array.Resize(ref AranacakSuruculer, topindeks + 1);
                         AranacakSuruculer[i] = node.Name + ":" + @"\";
                         i++;

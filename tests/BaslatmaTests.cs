@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Xunit;
 
@@ -33,7 +34,8 @@ namespace AkilliArayici.Tests
             Process program = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, mono ? exe : "")
             {
                 WorkingDirectory = Kok,
-                UseShellExecute = false
+                UseShellExecute = false,
+                RedirectStandardOutput = true
             });
             try
             {
@@ -49,6 +51,8 @@ namespace AkilliArayici.Tests
                 program.Kill();
                 program.WaitForExit();
             }
+            // Arayici says "Indexleme Bitti..." once a drive: C: alone, with no empty entry after it.
+            Assert.Single(Regex.Matches(program.StandardOutput.ReadToEnd(), "Indexleme Bitti"));
         }
     }
 }

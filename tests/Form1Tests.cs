@@ -113,6 +113,11 @@ namespace AkilliArayici.Tests
                 Thread.Sleep(100);
             }
             Assert.True(File.Exists(Yol("ac.sh.acildi")));
+
+            // With the list empty no row is current: a double-click on its header opens nothing.
+            Ara("zzzzzzzzzz");
+            Cagir("dataGridView1_CellMouseDoubleClick", tablo,
+                new DataGridViewCellMouseEventArgs(0, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
         }
     }
 }

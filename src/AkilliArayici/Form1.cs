@@ -160,8 +160,11 @@ namespace AkilliArayici
 
         private void dataGridView1_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            string pth = dataGridView1.CurrentRow.Cells["Path"].Value.ToString();
-            Process.Start(pth);
+            if (dataGridView1.CurrentRow != null)
+            {
+                string pth = dataGridView1.CurrentRow.Cells["Path"].Value.ToString();
+                Process.Start(pth);
+            }
         }
 
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
