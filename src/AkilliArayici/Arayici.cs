@@ -41,7 +41,7 @@ namespace AkilliArayici
             {
                 dgr += Convert.ToInt32(b);
             }
-            return dgr.ToString(); ;
+            return dgr.ToString();
         }
 
         private void DosORFi(string pth)

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.Xml.Linq;
 using System.IO;
-using System.Linq;
 
 namespace AkilliArayici
 {
