@@ -32,7 +32,7 @@ namespace AkilliArayici
                 for (i = 0; i < Suruculer.Length; i++)
                 {
                     konfig.WriteStartElement(Suruculer[i].Remove(1));
-                    if (Suruculer[i].ToString() == "C:" + @"\")
+                    if (Suruculer[i] == "C:" + @"\")
                     {
                         konfig.WriteElementString("Aranacak", "evet");
                         AranacakSuruculer[0] = "C:" + @"\";
@@ -61,8 +61,7 @@ namespace AkilliArayici
                 {
                     if (node.InnerText == "evet")
                     {
-                        int topindeks = i;
-                        Array.Resize(ref AranacakSuruculer, topindeks + 1);
+                        Array.Resize(ref AranacakSuruculer, i + 1);
                         AranacakSuruculer[i] = node.Name + ":" + @"\";
                         i++;
                     }
