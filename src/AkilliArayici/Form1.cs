@@ -58,12 +58,11 @@ namespace AkilliArayici
             var allDirs = from veri in dirxml.Descendants("Klasor")
                           select veri;
             int i = 0;
-            foreach (var duru in allFiles)
+            foreach (var fil in allFiles)
             {
-                var temp = duru;
                 satir = tablo.NewRow();
-                satir["Adı"] = temp.Element("Adi").Value.ToString();
-                satir["Path"] = temp.Element("Path").Value.ToString();
+                satir["Adı"] = fil.Element("Adi").Value.ToString();
+                satir["Path"] = fil.Element("Path").Value.ToString();
                 dataGridView1.Rows.Add(satir["Adı"], satir["Path"]);
                 i++;
                 if (i > 1000)
@@ -72,12 +71,11 @@ namespace AkilliArayici
                 }
             }
             i = 0;
-            foreach (var duru in allDirs)
+            foreach (var di in allDirs)
             {
-                var temp = duru;
                 satir = tablo.NewRow();
-                satir["Adı"] = temp.Element("Adi").Value.ToString();
-                satir["Path"] = temp.Element("Path").Value.ToString();
+                satir["Adı"] = di.Element("Adi").Value.ToString();
+                satir["Path"] = di.Element("Path").Value.ToString();
                 dataGridView1.Rows.Add(satir["Adı"], satir["Path"]);
                 i++;
                 if (i > 1000)
@@ -91,7 +89,6 @@ namespace AkilliArayici
         private void Arabutton_Click(object sender, EventArgs e)
         {
             IEnumerable<XElement> query;
-            XElement temp;
             aranacak = AratextBox.Text;
             panel2.Visible = false;
             if (aranacak != null)
@@ -102,10 +99,9 @@ namespace AkilliArayici
                         select veri;
                 foreach (XElement fil in query)
                 {
-                    temp = fil;
                     satir = tablo.NewRow();
-                    satir["Adı"] = temp.Element("Adi").Value.ToString();
-                    satir["Path"] = temp.Element("Path").Value.ToString();
+                    satir["Adı"] = fil.Element("Adi").Value.ToString();
+                    satir["Path"] = fil.Element("Path").Value.ToString();
                     dataGridView1.Rows.Add(satir["Adı"], satir["Path"]);
                 }
                 IEnumerable<XElement> query2 = from veri in dirxml.Descendants("Klasor")
@@ -113,10 +109,9 @@ namespace AkilliArayici
                                                select veri;
                 foreach (XElement di in query2)
                 {
-                    temp = di;
                     satir = tablo.NewRow();
-                    satir["Adı"] = temp.Element("Adi").Value.ToString();
-                    satir["Path"] = temp.Element("Path").Value.ToString();
+                    satir["Adı"] = di.Element("Adi").Value.ToString();
+                    satir["Path"] = di.Element("Path").Value.ToString();
                     dataGridView1.Rows.Add(satir["Adı"], satir["Path"]);
                 }
                 if (dataGridView1.Rows.Count == 0)
@@ -128,11 +123,10 @@ namespace AkilliArayici
                     string anlaminaGelen =null;
                     foreach (XElement di in query3)
                     {
-                        temp = di;
-                        if(minmesafe > LevMesafe(temp.Element("Adi").Value.ToString(), aranacak))
+                        if(minmesafe > LevMesafe(di.Element("Adi").Value.ToString(), aranacak))
                         {
-                            minmesafe = LevMesafe(temp.Element("Adi").Value.ToString(), aranacak);
-                            anlaminaGelen = temp.Element("Adi").Value.ToString();
+                            minmesafe = LevMesafe(di.Element("Adi").Value.ToString(), aranacak);
+                            anlaminaGelen = di.Element("Adi").Value.ToString();
                         }
                     }
                     IEnumerable<XElement> query4 = from veri in filxml.Descendants("File")
@@ -140,11 +134,10 @@ namespace AkilliArayici
                                                    select veri;
                     foreach (XElement fil in query4)
                     {
-                        temp = fil;
-                        if (minmesafe > LevMesafe(temp.Element("Adi").Value.ToString(), aranacak))
+                        if (minmesafe > LevMesafe(fil.Element("Adi").Value.ToString(), aranacak))
                         {
-                            minmesafe = LevMesafe(temp.Element("Adi").Value.ToString(), aranacak);
-                            anlaminaGelen = temp.Element("Adi").Value.ToString();
+                            minmesafe = LevMesafe(fil.Element("Adi").Value.ToString(), aranacak);
+                            anlaminaGelen = fil.Element("Adi").Value.ToString();
                         }
                     }
                     if(anlaminaGelen != null)
@@ -173,19 +166,17 @@ namespace AkilliArayici
             IEnumerable<XElement> query = filxml.Descendants("File").Where(veri => Program.CasSen == "evet" ? veri.Element("Adi").Value == aranacak : veri.Element("Adi").Value.ToLower() == aranacak.ToLower());
             foreach (XElement fil in query)
             {
-                XElement temp = fil;
                 satir = tablo.NewRow();
-                satir["Adı"] = temp.Element("Adi").Value.ToString();
-                satir["Path"] = temp.Element("Path").Value.ToString();
+                satir["Adı"] = fil.Element("Adi").Value.ToString();
+                satir["Path"] = fil.Element("Path").Value.ToString();
                 dataGridView1.Rows.Add(satir["Adı"], satir["Path"]);
             }
             IEnumerable<XElement> query2 = dirxml.Descendants("Klasor").Where(veri => Program.CasSen == "evet" ? veri.Element("Adi").Value == aranacak : veri.Element("Adi").Value.ToLower() == aranacak.ToLower());
             foreach (XElement di in query2)
             {
-                XElement temp = di;
                 satir = tablo.NewRow();
-                satir["Adı"] = temp.Element("Adi").Value.ToString();
-                satir["Path"] = temp.Element("Path").Value.ToString();
+                satir["Adı"] = di.Element("Adi").Value.ToString();
+                satir["Path"] = di.Element("Path").Value.ToString();
                 dataGridView1.Rows.Add(satir["Adı"], satir["Path"]);
             }
         }
