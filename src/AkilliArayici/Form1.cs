@@ -61,8 +61,8 @@ namespace AkilliArayici
             foreach (var fil in allFiles)
             {
                 satir = tablo.NewRow();
-                satir["Adı"] = fil.Element("Adi").Value.ToString();
-                satir["Path"] = fil.Element("Path").Value.ToString();
+                satir["Adı"] = fil.Element("Adi").Value;
+                satir["Path"] = fil.Element("Path").Value;
                 dataGridView1.Rows.Add(satir["Adı"], satir["Path"]);
                 i++;
                 if (i > 1000)
@@ -74,8 +74,8 @@ namespace AkilliArayici
             foreach (var di in allDirs)
             {
                 satir = tablo.NewRow();
-                satir["Adı"] = di.Element("Adi").Value.ToString();
-                satir["Path"] = di.Element("Path").Value.ToString();
+                satir["Adı"] = di.Element("Adi").Value;
+                satir["Path"] = di.Element("Path").Value;
                 dataGridView1.Rows.Add(satir["Adı"], satir["Path"]);
                 i++;
                 if (i > 1000)
@@ -100,8 +100,8 @@ namespace AkilliArayici
                 foreach (XElement fil in query)
                 {
                     satir = tablo.NewRow();
-                    satir["Adı"] = fil.Element("Adi").Value.ToString();
-                    satir["Path"] = fil.Element("Path").Value.ToString();
+                    satir["Adı"] = fil.Element("Adi").Value;
+                    satir["Path"] = fil.Element("Path").Value;
                     dataGridView1.Rows.Add(satir["Adı"], satir["Path"]);
                 }
                 IEnumerable<XElement> query2 = from veri in dirxml.Descendants("Klasor")
@@ -110,34 +110,34 @@ namespace AkilliArayici
                 foreach (XElement di in query2)
                 {
                     satir = tablo.NewRow();
-                    satir["Adı"] = di.Element("Adi").Value.ToString();
-                    satir["Path"] = di.Element("Path").Value.ToString();
+                    satir["Adı"] = di.Element("Adi").Value;
+                    satir["Path"] = di.Element("Path").Value;
                     dataGridView1.Rows.Add(satir["Adı"], satir["Path"]);
                 }
                 if (dataGridView1.Rows.Count == 0)
                 {
                     IEnumerable<XElement> query3 = from veri in dirxml.Descendants("Klasor")
-                                                   where LevMesafe(veri.Element("Adi").Value.ToString(), aranacak) < aranacak.Length / 2
+                                                   where LevMesafe(veri.Element("Adi").Value, aranacak) < aranacak.Length / 2
                                                    select veri;
                     int minmesafe = aranacak.Length;
                     string anlaminaGelen =null;
                     foreach (XElement di in query3)
                     {
-                        if(minmesafe > LevMesafe(di.Element("Adi").Value.ToString(), aranacak))
+                        if(minmesafe > LevMesafe(di.Element("Adi").Value, aranacak))
                         {
-                            minmesafe = LevMesafe(di.Element("Adi").Value.ToString(), aranacak);
-                            anlaminaGelen = di.Element("Adi").Value.ToString();
+                            minmesafe = LevMesafe(di.Element("Adi").Value, aranacak);
+                            anlaminaGelen = di.Element("Adi").Value;
                         }
                     }
                     IEnumerable<XElement> query4 = from veri in filxml.Descendants("File")
-                                                   where LevMesafe(veri.Element("Adi").Value.ToString(), aranacak) < aranacak.Length / 2
+                                                   where LevMesafe(veri.Element("Adi").Value, aranacak) < aranacak.Length / 2
                                                    select veri;
                     foreach (XElement fil in query4)
                     {
-                        if (minmesafe > LevMesafe(fil.Element("Adi").Value.ToString(), aranacak))
+                        if (minmesafe > LevMesafe(fil.Element("Adi").Value, aranacak))
                         {
-                            minmesafe = LevMesafe(fil.Element("Adi").Value.ToString(), aranacak);
-                            anlaminaGelen = fil.Element("Adi").Value.ToString();
+                            minmesafe = LevMesafe(fil.Element("Adi").Value, aranacak);
+                            anlaminaGelen = fil.Element("Adi").Value;
                         }
                     }
                     if(anlaminaGelen != null)
@@ -167,16 +167,16 @@ namespace AkilliArayici
             foreach (XElement fil in query)
             {
                 satir = tablo.NewRow();
-                satir["Adı"] = fil.Element("Adi").Value.ToString();
-                satir["Path"] = fil.Element("Path").Value.ToString();
+                satir["Adı"] = fil.Element("Adi").Value;
+                satir["Path"] = fil.Element("Path").Value;
                 dataGridView1.Rows.Add(satir["Adı"], satir["Path"]);
             }
             IEnumerable<XElement> query2 = dirxml.Descendants("Klasor").Where(veri => Program.CasSen == "evet" ? veri.Element("Adi").Value == aranacak : veri.Element("Adi").Value.ToLower() == aranacak.ToLower());
             foreach (XElement di in query2)
             {
                 satir = tablo.NewRow();
-                satir["Adı"] = di.Element("Adi").Value.ToString();
-                satir["Path"] = di.Element("Path").Value.ToString();
+                satir["Adı"] = di.Element("Adi").Value;
+                satir["Path"] = di.Element("Path").Value;
                 dataGridView1.Rows.Add(satir["Adı"], satir["Path"]);
             }
         }
