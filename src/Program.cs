@@ -73,7 +73,7 @@ namespace AkilliArayici
             FileInfo fileTwo = new FileInfo(Path.Combine(Application.StartupPath, "DirectoryListe.xml"));
             if (fileOne.Exists == false || fileTwo.Exists == false)
             {
-                Arayici arayici = new Arayici(AranacakSuruculer);
+                new Arayici(AranacakSuruculer);
             }
             Application.Run(new Form1());
         }

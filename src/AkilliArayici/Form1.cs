@@ -42,7 +42,7 @@ namespace AkilliArayici
             FileInfo XmlListesiD = new FileInfo(System.IO.Path.Combine(Application.StartupPath, "DirectoryListe.xml"));
             if (!XmlListesiF.Exists || !XmlListesiD.Exists)
             {
-                Arayici StartProcess = new Arayici(Directory.GetLogicalDrives());
+                new Arayici(Directory.GetLogicalDrives());
             }
             filxml = XDocument.Load(System.IO.Path.Combine(Application.StartupPath, "FileListe.xml"));
             dirxml = XDocument.Load(System.IO.Path.Combine(Application.StartupPath, "DirectoryListe.xml"));
