@@ -69,9 +69,9 @@ namespace AkilliArayici
                 XmlNode Node = doc.SelectSingleNode("/Konfigurasyon/CaseSensitive");
                 CasSen = Node.InnerText;
             }
-            FileInfo fileOne = new FileInfo(Path.Combine(Application.StartupPath, "FileListe.xml"));
-            FileInfo fileTwo = new FileInfo(Path.Combine(Application.StartupPath, "DirectoryListe.xml"));
-            if (fileOne.Exists == false || fileTwo.Exists == false)
+            FileInfo XmlListesiF = new FileInfo(Path.Combine(Application.StartupPath, "FileListe.xml"));
+            FileInfo XmlListesiD = new FileInfo(Path.Combine(Application.StartupPath, "DirectoryListe.xml"));
+            if (XmlListesiF.Exists == false || XmlListesiD.Exists == false)
             {
                 new Arayici(AranacakSuruculer);
             }
